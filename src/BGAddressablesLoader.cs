@@ -8,9 +8,8 @@ namespace BansheeGz.BGDatabase
         /// <summary>Synch loader</summary>
         public T Load<T>(string path) where T : Object
         {
-            // Reading Result on the handle blocks until loading finishes, so this call returns the
-            // loaded asset synchronously.
-            return UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<T>(path).Result;
+            // Blocks until loading finishes.
+            return UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<T>(path).WaitForCompletion();
 
         }
 
@@ -18,6 +17,7 @@ namespace BansheeGz.BGDatabase
         public System.Collections.Generic.IList<T> LoadAll<T>(string path) where T : Object
         {
             var asyncOperationHandle = UnityEngine.AddressableAssets.Addressables.LoadAssetAsync<System.Collections.Generic.IList<T>>(path);
+            asyncOperationHandle.WaitForCompletion();
             // An empty or missing list is reported as null, so callers never receive an empty
             // list.
             if(asyncOperationHandle.Result == null  || asyncOperationHandle.Result.Count == 0)

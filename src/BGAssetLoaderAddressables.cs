@@ -1,11 +1,8 @@
 namespace BansheeGz.BGDatabase
 {
     /// <summary>Loads assets through Addressables</summary>
-    public class BGAssetLoaderAddressables : BGAssetLoaderA
+    public abstract class BGAssetLoaderAddressables : BGAssetLoaderA
     {
-        /// <summary>Name for this type of loader</summary>
-        public override string Name { get { return "Addressables"; } }
-
         /// <summary>Loader the assets are loaded through</summary>
         public AddressablesLoader Loader = new BGAddressablesLoader();
 

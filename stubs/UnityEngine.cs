@@ -1,4 +1,4 @@
-// Stand-in for Unity's Addressables; the host fills Assets.
+// Stand-in for Unity's Addressables; the host fills Assets, and a load finishes when waited on.
 namespace UnityEngine
 {
     public class Object { }
@@ -10,9 +10,19 @@ namespace UnityEngine.AddressableAssets
     {
         public static System.Collections.Generic.Dictionary<object, object> Assets = new();
 
-        public static System.Threading.Tasks.Task<T> LoadAssetAsync<T>(object key)
+        public static AsyncOperationHandle<T> LoadAssetAsync<T>(object key)
         {
-            return System.Threading.Tasks.Task.FromResult(Assets.TryGetValue(key, out var asset) ? (T)asset : default);
+            return new AsyncOperationHandle<T> { Loaded = Assets.TryGetValue(key, out var asset) ? (T)asset : default };
+        }
+    }
+
+    public class AsyncOperationHandle<T>
+    {
+        public T Result, Loaded;
+
+        public T WaitForCompletion()
+        {
+            return Result = Loaded;
         }
     }
 }
